@@ -1,5 +1,3 @@
-using TuPrologBenchmark;
-
 namespace TestBenchmark
 {
     /// <summary>
